@@ -35,9 +35,9 @@ namespace Tests
                 ",\"" + parameter.Name + "\":\"" + Convert.ToString(arguments[parameter.Position], CultureInfo.InvariantCulture) + "\"")) + "}";
         }
 
-        static string LoopbackUrl(int port)
+        static string LoopbackUrl(TcpListener listener)
         {
-            return "http://127.0.0.1:" + port + "/";
+            return "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
         }
 
         [Fact]
@@ -82,7 +82,7 @@ namespace Tests
         {
             var unused = new TcpListener(IPAddress.Loopback, 0);
             unused.Start();
-            var service = new FusiontrakWSService { Url = LoopbackUrl(((IPEndPoint)unused.LocalEndpoint).Port) };
+            var service = new FusiontrakWSService { Url = LoopbackUrl(unused) };
             unused.Stop();
             Assert.Throws<WebException>(() => service.getIntErp("login", "senha", "10"));
 
@@ -103,7 +103,7 @@ namespace Tests
             silent.Start();
             try
             {
-                var service = new FusiontrakWSService { Url = LoopbackUrl(((IPEndPoint)silent.LocalEndpoint).Port) };
+                var service = new FusiontrakWSService { Url = LoopbackUrl(silent) };
                 getIntErpCompletedEventArgs completed = null;
                 var done = new ManualResetEventSlim();
                 service.getIntErpCompleted += (sender, e) => { completed = e; done.Set(); };
